@@ -180,12 +180,11 @@ namespace WebApplication2.basicas
         /// <para>Data de criação: 02/12/2009</para>
         /// </summary>
         /// <param name="int"> Valor do Indece do Motivador</param>
-        public string getMotivador(int indice)
+        public Usuario getMotivador(int indice)
         {
-            // This casts the stored element to string, and the cast throws InvalidCastException
-            // for any element that is not a string. An index out of range throws
+            // Returns the Usuario stored by adicionarMotivador. An index out of range throws
             // ArgumentOutOfRangeException.
-            return (string)this._motivadores[indice];
+            return (Usuario)this._motivadores[indice];
         }
         ///<summary>
         ///<para>Foram criados os metodos foram criados para o gerenciamento de cada objeto</para>
