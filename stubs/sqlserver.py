@@ -7,6 +7,7 @@ cujo texto vai para um arquivo SQLite, criado de src/App_Data/usuario.sql quando
 
 Uso: python3 stubs/sqlserver.py PORTA ARQUIVO
 """
+import contextlib
 import os
 import socketserver
 import sqlite3
@@ -88,14 +89,17 @@ class Conexao(socketserver.BaseRequestHandler):
             return token(ERRO, corpo + struct.pack('<i', 1)) + done(DONE_ERRO, 0)
 
 
+class Servidor(socketserver.ThreadingTCPServer):
+    allow_reuse_address = True
+    daemon_threads = True
+
+
 def main():
     porta, arquivo = int(sys.argv[1]), sys.argv[2]
     if not os.path.exists(arquivo):
-        with open(ESQUEMA) as esquema:
-            sqlite3.connect(arquivo).executescript(esquema.read())
-    socketserver.ThreadingTCPServer.allow_reuse_address = True
-    socketserver.ThreadingTCPServer.daemon_threads = True
-    with socketserver.ThreadingTCPServer(('127.0.0.1', porta), Conexao) as servidor:
+        with open(ESQUEMA) as esquema, contextlib.closing(sqlite3.connect(arquivo)) as banco:
+            banco.executescript(esquema.read())
+    with Servidor(('127.0.0.1', porta), Conexao) as servidor:
         servidor.arquivo = arquivo
         servidor.serve_forever()
 

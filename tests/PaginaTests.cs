@@ -86,23 +86,20 @@ namespace WebApplication2.Tests
 
         static readonly string Banco = Path.Combine(TestContext.CurrentContext.TestDirectory, "..", "..", "src", "App_Data", "usuario.db");
 
-        static void Executar(string sql)
+        // Roda um comando no arquivo SQLite do substituto e devolve o primeiro valor do resultado.
+        static object Executar(string sql)
         {
             using (SqliteConnection conexao = new SqliteConnection("Data Source=" + Banco))
             {
                 conexao.Open();
-                new SqliteCommand(sql, conexao).ExecuteNonQuery();
+                return new SqliteCommand(sql, conexao).ExecuteScalar();
             }
         }
 
         static long Linhas()
         {
-            using (SqliteConnection conexao = new SqliteConnection("Data Source=" + Banco))
-            {
-                conexao.Open();
-                return (long)new SqliteCommand("SELECT COUNT(*) FROM usuario WHERE nome = 'xxx' AND sobrenome = 'xxxx' AND email = 'x@x'"
-                    + " AND login = 'x' AND nascimento = 'x/x/x' AND sexo = 1", conexao).ExecuteScalar();
-            }
+            return (long)Executar("SELECT COUNT(*) FROM usuario WHERE nome = 'xxx' AND sobrenome = 'xxxx' AND email = 'x@x'"
+                + " AND login = 'x' AND nascimento = 'x/x/x' AND sexo = 1");
         }
 
         [Test]
