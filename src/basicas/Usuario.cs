@@ -325,11 +325,10 @@ namespace WebApplication2.basicas
         /// <para>Data de criação: 02/12/2009</para>
         /// </summary>
         /// <param name="Meta"> Objeto do tipo Meta </param>
-        public void adicionarMeta(Meta refeicao)
+        public void adicionarMeta(Meta meta)
         {
-            // The parameter is named refeicao but holds a Meta; it is appended to the goal
-            // history.
-            this._HistoricoMetas.Add(refeicao);
+            // The goal is appended to the goal history.
+            this._HistoricoMetas.Add(meta);
         }
         /// <summary>
         /// Metodos para manupular as Metas do Usuario
