@@ -167,19 +167,19 @@ namespace WebApplication2.basicas
         /// Metodos para manupular motivadores
         /// <para>Data de criação: 02/12/2009</para>
         /// </summary>
-        /// <param name="int"> Valor do Indece do Motivador</param>
-        public void removerMotivador(int indece)
+        /// <param name="int"> Valor do Indice do Motivador</param>
+        public void removerMotivador(int indice)
         {
             // An index that is negative or not below Count is ignored without error, so removing
             // from an empty list does nothing.
-            if (indece >= 0 && indece < this._motivadores.Count)
-                this._motivadores.RemoveAt(indece);
+            if (indice >= 0 && indice < this._motivadores.Count)
+                this._motivadores.RemoveAt(indice);
         }
         /// <summary>
         /// Metodos para manupular motivadores
         /// <para>Data de criação: 02/12/2009</para>
         /// </summary>
-        /// <param name="int"> Valor do Indece do Motivador</param>
+        /// <param name="int"> Valor do Indice do Motivador</param>
         public Usuario getMotivador(int indice)
         {
             // Returns the Usuario stored by adicionarMotivador. An index out of range throws
@@ -210,7 +210,7 @@ namespace WebApplication2.basicas
         /// Metodos para manupular Atividade 
         /// <para>Data de criação: 02/12/2009</para>
         /// </summary>
-        /// <param name="int "> Valor do Indece</param>
+        /// <param name="int "> Valor do Indice</param>
         public void removerAtividade(int indice)
         {
             // An invalid index is ignored without error. Removing an entry shifts every later
@@ -254,12 +254,12 @@ namespace WebApplication2.basicas
         /// Metodos para manupular Pesos do Usuario
         /// <para>Data de criação: 02/12/2009</para>
         /// </summary>
-        /// <param name="int"> Valor do Indece do Objeto</param>
-        public void removerPeso(int indece)
+        /// <param name="int"> Valor do Indice do Objeto</param>
+        public void removerPeso(int indice)
         {
             // An invalid index is ignored, and the later entries move down one position.
-            if (indece >= 0 && indece < this._HistoricoPesos.Count)
-                this._HistoricoPesos.RemoveAt(indece);
+            if (indice >= 0 && indice < this._HistoricoPesos.Count)
+                this._HistoricoPesos.RemoveAt(indice);
         }
         /// <summary>
         /// Metodos para manupular Pesos do Usuario
@@ -295,11 +295,11 @@ namespace WebApplication2.basicas
         /// <para>Data de criação: 02/12/2009</para>
         /// </summary>
         /// <param name="int  "> Valor do indice do objeto</param>
-        public void removerReficao(int indece)
+        public void removerReficao(int indice)
         {
             // An out-of-range index leaves the list unchanged and raises no error.
-            if (indece >= 0 && indece < this._HistoricoRefeicoes.Count)
-                this._HistoricoRefeicoes.RemoveAt(indece);
+            if (indice >= 0 && indice < this._HistoricoRefeicoes.Count)
+                this._HistoricoRefeicoes.RemoveAt(indice);
         }
         /// <summary>
         /// Metodos para manupular as refeições do Usuario
@@ -334,12 +334,12 @@ namespace WebApplication2.basicas
         /// Metodos para manupular as Metas do Usuario
         /// <para>Data de criação: 02/12/2009</para>
         /// </summary>
-        /// <param name="int"> Valor do Indece  do Objeto </param>
-        public void removerMeta(int indece)
+        /// <param name="int"> Valor do Indice  do Objeto </param>
+        public void removerMeta(int indice)
         {
             // An invalid index is ignored; a valid one shifts the later goals down one position.
-            if (indece >= 0 && indece < this._HistoricoMetas.Count)
-                this._HistoricoMetas.RemoveAt(indece);
+            if (indice >= 0 && indice < this._HistoricoMetas.Count)
+                this._HistoricoMetas.RemoveAt(indice);
         }
         /// <summary>
         /// Metodos para manupular as Metas do Usuario
