@@ -300,7 +300,7 @@ namespace WebApplication2.basicas {
 	/// </summary>
 	public class Refeicao {
 		private int _idRefeicao;
-		private int _coposDeAqua;
+		private int _coposDeAgua;
 		private System.DateTime _data;
 		private string _tipo;
 		private int _calorias;
@@ -322,9 +322,7 @@ namespace WebApplication2.basicas {
 		public Refeicao(int coposDeAgua, System.DateTime data, string tipo, 
 				int calorias, string descricao, string infoNutricionais,
 				string nome) {
-			// The private field is spelled _coposDeAqua, while the parameter is coposDeAgua and
-			// the property is Copos_De_Agua.
-			this._coposDeAqua = coposDeAgua;
+			this._coposDeAgua = coposDeAgua;
 			this._data = data;
 			this._tipo = tipo;
 			this._calorias = calorias;
@@ -347,10 +345,10 @@ namespace WebApplication2.basicas {
 		/// </summary>
 		public int Copos_De_Agua {
 			get {
-				return this._coposDeAqua;
+				return this._coposDeAgua;
 			}
 			set {
-				this._coposDeAqua = value;
+				this._coposDeAgua = value;
 			}
 		}
 		
